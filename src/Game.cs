@@ -113,6 +113,7 @@ public class Game : MonoBehaviour
 		enemies = new UnityScript.Lang.Array();
 		mode = "init";
 		musicVol = 0.5f;
+		muteLevel = 1;
 	}
 
 	public virtual void Awake()
@@ -433,7 +434,7 @@ public class Game : MonoBehaviour
 		}
 		if (Input.GetKeyDown(KeyCode.M))
 		{
-			// muteLevel starts at 0, so the first M press keeps sound on and the second mutes.
+			// muteLevel starts at 1, sound on, so the first M press mutes and the second unmutes.
 			if (muteLevel == 0)
 			{
 				muteLevel = 1;

@@ -132,6 +132,7 @@ public class Rocket : MonoBehaviour
 			}
 
 		}
+		prevDist = dist;
 	}
 
 	void OnCollisionEnter(Collision collision)
