@@ -62,7 +62,10 @@ for (int frame = 0; g.mode != "finish" && (g.mode != "battle" || frame < 1500); 
 Input.Release(KeyCode.UpArrow);
 Input.Release(KeyCode.Mouse0);
 for (int i = 0; i < 50; i++) Step();
-Console.WriteLine($"finish rank: {g.txt_rank.text}; time: {g.clockTxt.text}; top speed: {g.txt_finish_topSpeed.text}; {g.txt_staticInfo.text}");
+Transform finish = Camera.main.transform.FindChild("screen_finish");
+string Shown(string name) => ((TextMesh)finish.FindChild(name).GetComponent(typeof(TextMesh))).text;
+if (g.mode == "finish")
+	Console.WriteLine($"finish rank: {Shown("txt_finish_rank")}; time: {Shown("txt_finish_time")}; top speed: {Shown("txt_finish_topSpeed")}; {g.txt_staticInfo.text}");
 Console.WriteLine($"unlockLevel={PlayerPrefs.GetInt("unlockLevel")} trackNum={PlayerPrefs.GetInt("trackNum")}");
 foreach (string tag in new[] { "Player", "enemy" })
 	foreach (GameObject vehicle in GameObject.FindGameObjectsWithTag(tag))

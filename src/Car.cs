@@ -139,8 +139,4 @@ public class Car : MonoBehaviour
 	{
 		rb.AddForce((tf.position - grinder.transform.position).normalized * grinder.impactForce);
 	}
-
-	public virtual void Main()
-	{
-	}
 }

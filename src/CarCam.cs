@@ -65,8 +65,4 @@ public class CarCam : MonoBehaviour
 		}
 		g.setMode("race");
 	}
-
-	public virtual void Main()
-	{
-	}
 }

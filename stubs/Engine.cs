@@ -236,9 +236,9 @@ namespace UnityEngine
 
 		internal static bool building;
 
-		private static double now, fixedNow, fixedDue;
+		private static double now, fixedDue;
 
-		internal static IEnumerable<Component> Live() => objects.Where(o => o.live).SelectMany(o => o.components).ToList();
+		internal static List<Component> Live() => objects.Where(o => o.live).SelectMany(o => o.components).ToList();
 
 		internal static void Send(Component c, string message, params object[] args)
 		{
@@ -263,7 +263,7 @@ namespace UnityEngine
 		private static void Call(string message)
 		{
 			AwakeAll();
-			List<Component> live = Live().ToList();
+			List<Component> live = Live();
 			foreach (Component c in live)
 				if (!c.started && c)
 				{
@@ -299,12 +299,12 @@ namespace UnityEngine
 				routines.Add((owner, routine, Time.time + ((routine.Current as WaitForSeconds)?.seconds ?? 0)));
 		}
 
-		/// <summary>Runs one frame of dt seconds: the fixed steps that fall due in scaled time, each
+		/// <summary>Runs one frame of 0.02 s: the fixed steps that fall due in scaled time, each
 		/// with FixedUpdate and the physics step, then Update, the coroutines whose wait has passed,
 		/// and the destroys that are due.</summary>
-		public static void Frame(float dt = fixedStep)
+		public static void Frame()
 		{
-			now += dt * Time.timeScale;
+			now += fixedStep * Time.timeScale;
 			while (fixedDue + fixedStep <= now + 1e-6)
 			{
 				fixedDue += fixedStep;
@@ -314,7 +314,7 @@ namespace UnityEngine
 				Physics.Step();
 			}
 			Time.time = (float)now;
-			Time.deltaTime = dt * Time.timeScale;
+			Time.deltaTime = fixedStep * Time.timeScale;
 			Call("Update");
 			List<(MonoBehaviour owner, IEnumerator routine, float at)> due = routines.Where(r => r.at <= Time.time + 1e-6f).ToList();
 			routines.RemoveAll(due.Contains);
@@ -326,12 +326,6 @@ namespace UnityEngine
 				destroys.Remove((obj, at));
 				Kill(obj);
 			}
-		}
-
-		/// <summary>Runs frames for the given seconds of scaled time.</summary>
-		public static void Run(float seconds)
-		{
-			for (double end = now + seconds; now < end - 1e-6;) Frame();
 		}
 
 		private static void Kill(Object obj)
@@ -367,14 +361,8 @@ namespace UnityEngine
 			Engine.Clear();
 			loadedLevel = index;
 			Engine.building = true;
-			try
-			{
-				builder?.Invoke(index);
-			}
-			finally
-			{
-				Engine.building = false;
-			}
+			builder?.Invoke(index);
+			Engine.building = false;
 			Engine.AwakeAll();
 		}
 	}
@@ -390,7 +378,7 @@ namespace UnityEngine
 
 	public enum KeyCode
 	{
-		None, Escape, Space, M, P, Z, UpArrow, DownArrow, LeftArrow, RightArrow, Mouse0
+		Escape, Space, M, P, Z, UpArrow, DownArrow, LeftArrow, RightArrow, Mouse0
 	}
 
 	public static class Input

@@ -116,7 +116,7 @@ namespace UnityEngine
 
 		internal static void Step()
 		{
-			List<Component> live = Engine.Live().ToList();
+			List<Component> live = Engine.Live();
 			foreach (Rigidbody rb in live.OfType<Rigidbody>()) rb.position = rb.position + rb.velocity * Engine.fixedStep;
 			List<Collider> colliders = live.OfType<Collider>().ToList();
 			HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();

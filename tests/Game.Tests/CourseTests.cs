@@ -25,28 +25,28 @@ public class CourseTests
 		Game g = Load("waterwars", 2);
 		Assert.Equal("pan", g.mode);
 		Vector3 panStart = Camera.main.transform.position;
-		Engine.Run(1);
+		Run(1);
 		Assert.NotEqual(panStart, Camera.main.transform.position);
 		Tap(KeyCode.Space);
 		Assert.Equal("countdown", g.mode);
 		Assert.False(g.screen_title.transform.GetChild(0).renderer.enabled);
 		Assert.Equal("3", g.infoTxt.text);
-		Engine.Run(1);
+		Run(1);
 		Assert.Equal("2", g.infoTxt.text);
-		Engine.Run(1);
+		Run(1);
 		Assert.Equal("1", g.infoTxt.text);
-		Engine.Run(1);
+		Run(1);
 		Assert.Equal("race", g.mode);
-		Engine.Run(2.5f);
+		Run(2.5f);
 		Assert.Matches(@"^00:0[23]:\d\d$", g.clockTxt.text);
 		g.car.pCurLap = 3;
-		Engine.Run(0.1f);
+		Run(0.1f);
 		Assert.Equal("1st", g.txt_rank.text);
 		Enemy(g, 0).pCurLap = 4;
-		Engine.Run(0.1f);
+		Run(0.1f);
 		Assert.Equal("2nd", g.txt_rank.text);
 		Enemy(g, 1).pCurLap = 4;
-		Engine.Run(0.1f);
+		Run(0.1f);
 		Assert.Equal("3rd", g.txt_rank.text);
 	}
 
@@ -76,7 +76,7 @@ public class CourseTests
 	{
 		Game g = Race("waterwars", 1);
 		Car enemy = Enemy(g, 0);
-		Engine.Run(5);
+		Run(5);
 		Assert.True(enemy.pCurPathNum > 5);
 		Assert.Equal(enemy.pCurPathNum, enemy.pcPathsMetCurLap);
 		Assert.True(enemy.rb.velocity.magnitude > 20);
@@ -109,12 +109,12 @@ public class CourseTests
 		Assert.True(g.finishBox.ps1.active && g.finishBox.ps2.active && g.finishBox.ps3.active && g.finishBox.ps4.active);
 		Transform screen = Camera.main.transform.FindChild("screen_finish");
 		Assert.Equal(-6, screen.localPosition.y, 1);
-		Engine.Run(2.5f);
+		Run(2.5f);
 		Assert.True(screen.localPosition.y >= 0.26f);
 
 		g = Race("waterwars", 2, game => game.dbFinish = true);
 		Enemy(g, 0).pCurLap = 9;
-		Engine.Run(0.1f);
+		Run(0.1f);
 		g.car.pCurLap = g.totalLaps;
 		FinishLap(g.car);
 		Assert.Equal("Failed To Qualify", g.txt_staticInfo.text);

@@ -22,6 +22,11 @@ public static class Play
 		return (Game)Object.FindObjectOfType(typeof(Game));
 	}
 
+	public static void Run(float seconds)
+	{
+		for (int n = (int)Math.Round(seconds / Engine.fixedStep); n > 0; n--) Engine.Frame();
+	}
+
 	public static void Tap(KeyCode key)
 	{
 		Input.Press(key);
@@ -35,7 +40,7 @@ public static class Play
 	{
 		Game g = Load(title, course, setup);
 		Tap(KeyCode.Space);
-		Engine.Run(3.05f);
+		Run(3.05f);
 		Assert.Equal("race", g.mode);
 		return g;
 	}

@@ -17,19 +17,19 @@ public class PropTests
 	{
 		Race("waterwars", 1);
 		Input.Press(KeyCode.Mouse0);
-		Engine.Run(0.04f);
+		Run(0.04f);
 		Rocket first = (Rocket)Object.FindObjectOfType(typeof(Rocket));
 		Assert.NotNull(first);
 		Object.Destroy(first.gameObject);
-		Engine.Run(0.3f);
+		Run(0.3f);
 		Assert.Null(Object.FindObjectOfType(typeof(Rocket)));
-		Engine.Run(0.2f);
+		Run(0.2f);
 		Assert.NotNull(Object.FindObjectOfType(typeof(Rocket)));
 		Input.Release(KeyCode.Mouse0);
 
 		Race("waterwars", 1, game => game.mouseAimEnabled = false);
 		Input.Press(KeyCode.Z);
-		Engine.Run(0.04f);
+		Run(0.04f);
 		Input.Release(KeyCode.Z);
 		Assert.NotNull(Object.FindObjectOfType(typeof(Rocket)));
 	}
@@ -61,9 +61,9 @@ public class PropTests
 		Assert.True(near.health < far.health && far.health <= 95);
 		Assert.True(near.rb.velocity.x < 0 && near.rb.velocity.magnitude < 10);
 		Assert.NotNull(GameObject.Find("splash"));
-		Engine.Run(1.9f);
+		Run(1.9f);
 		Assert.True(rocket);
-		Engine.Run(0.2f);
+		Run(0.2f);
 		Assert.False(rocket);
 
 		// An enemy's rocket hurts the player a fifth as much.
@@ -82,7 +82,7 @@ public class PropTests
 		enemy.tf.position = new Vector3(500, 0, 500);
 		Rocket rocket = Launch(g.car, new Vector3(504, 1.5f, 470));
 		rocket.rb.velocity = new Vector3(0, 0, 100);
-		Engine.Run(0.6f);
+		Run(0.6f);
 		Assert.True(enemy.health < 95);
 		Assert.True(rocket.rb.position.z < 510);
 	}
@@ -95,7 +95,7 @@ public class PropTests
 		Transform grinder = GameObject.Find("grinder").transform;
 		car.tf.position = grinder.position - g.car.tf.forward * 8;
 		car.rb.velocity = g.car.tf.forward * 20;
-		Engine.Run(0.5f);
+		Run(0.5f);
 		Assert.True(Vector3.Dot(car.rb.velocity, g.car.tf.forward) < -20);
 	}
 
