@@ -21,9 +21,9 @@ public class Float : MonoBehaviour
 		if (Physics.Raycast(tf.position + new Vector3(0, 10, 0), Vector3.down, out hit, 20, layerMask))
 		{
 			float pty = hit.point.y;
-			// Ten times the height above the layer-19 hit point: 2 units above gives 20; below it,
-			// negative.
-			float force = (tf.position.y - pty) * 10;
+			// Ten times the depth below the layer-19 hit point: 2 units below gives 20; above it,
+			// negative, so the body is pulled back to the surface.
+			float force = (pty - tf.position.y) * 10;
 			rb.AddForce(new Vector3(0, force, 0));
 			print(force);
 		}

@@ -182,12 +182,12 @@ public class Game : MonoBehaviour
 					Vector3 blkPos = blk.transform.position;
 					blkPos.y = blk.transform.position.y + 1;
 					blk.transform.position = blkPos;
-					Quaternion blkRot = blk.transform.rotation;
+					Vector3 blkRot = blk.transform.rotation.eulerAngles;
 					blkRot.y = Random.Range(0, 360);
-					blk.transform.rotation = blkRot;
-					blkRot = blk.transform.rotation;
+					blk.transform.rotation = Quaternion.Euler(blkRot);
+					blkRot = blk.transform.rotation.eulerAngles;
 					blkRot.z = 90;
-					blk.transform.rotation = blkRot;
+					blk.transform.rotation = Quaternion.Euler(blkRot);
 				}
 			}
 			// The finish box moves to the last path point but keeps its own height; the banner

@@ -14,7 +14,7 @@ public class Rocket : MonoBehaviour
 	Car closestEnemy;
 	public int forceMag = 4000;
 	public float forceMagUp = 1;
-	int prevDist;
+	int prevDist = int.MaxValue;
 	public float explodeDistThresh = 12;
 	public float distToPlayerCoef = 0.015f;
 	float curDistToPlayer;
@@ -120,8 +120,8 @@ public class Rocket : MonoBehaviour
 			{
 				dist = (int)Vector3.Distance(tf.position,_car.tf.position);
 
-				// prevDist starts at 0, so a lock needs dist 0 on the first match; later entries
-				// only lock if no farther.
+				// prevDist starts past any distance, so the first check can lock; later checks lock
+				// only an enemy no farther than the last distance measured.
 				if (dist < explodeDistThresh && dist <= prevDist) {
 					closestEnemy = _car;
 					prevDist = dist;
@@ -151,7 +151,7 @@ public class Rocket : MonoBehaviour
 		             Quaternion.identity);
 
 		// Splash effects play within 1 unit above the water plane.
-		if (tf.position.y < g.water.transform.position.y + 1	) {
+		if (g != null && tf.position.y < g.water.transform.position.y + 1	) {
 			snd3.PlayOneShot (snd_Splash);
 
 			GameObject fx = (GameObject)Instantiate (fx_splash,

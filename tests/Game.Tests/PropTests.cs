@@ -85,6 +85,14 @@ public class PropTests
 		Run(0.6f);
 		Assert.True(enemy.health < 95);
 		Assert.True(rocket.rb.position.z < 510);
+
+		// In range at the first check and moving away by the next, it still blows.
+		enemy = Enemy(g, 1);
+		enemy.tf.position = new Vector3(-500, 0, -500);
+		rocket = Launch(g.car, new Vector3(-495, 1.5f, -500.5f));
+		rocket.rb.velocity = new Vector3(0, 0, 100);
+		Run(0.3f);
+		Assert.True(enemy.health < 95);
 	}
 
 	[Fact]
@@ -100,13 +108,13 @@ public class PropTests
 	}
 
 	[Fact]
-	public void FloatLiftsTenTimesTheHeightAboveTheWater()
+	public void FloatPullsBackToTheWaterTenTimesTheHeightAboveIt()
 	{
 		Game g = Load("waterwars", 1);
 		g.car.tf.position = new Vector3(0, 2, 0);
 		g.car.rb.velocity = Vector3.zero;
 		Engine.Frame();
-		Assert.Equal(2 * 10 / 10f * Engine.fixedStep, g.car.rb.velocity.y, 4);
+		Assert.Equal(-2 * 10 / 10f * Engine.fixedStep, g.car.rb.velocity.y, 4);
 	}
 
 	[Fact]
