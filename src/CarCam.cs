@@ -39,7 +39,7 @@ public class CarCam : MonoBehaviour
 	{
 		if (g.mode == "pan")
 		{
-			Vector3 gap = GameObject.Find(Boo.Lang.Runtime.RuntimeServices.op_Addition("CamPan", curPan)).transform.position - tf.position;
+			Vector3 gap = GameObject.Find("CamPan" + curPan).transform.position - tf.position;
 			if (gap.magnitude > panSpeed * Time.deltaTime) tf.position = tf.position + gap.normalized * panSpeed * Time.deltaTime;
 			else if (curPan < totalPans) curPan++;
 			if (Input.anyKeyDown)

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using System.Collections;
 using UnityEngine;
 using UnityScript.Lang;
@@ -124,7 +123,7 @@ public class Game : MonoBehaviour
 		// Scene index minus Preload.offsetLevelNum gives the track number used for Paths and
 		// saving.
 		trackNum = Application.loadedLevel - Preload.offsetLevelNum;
-		print(Boo.Lang.Runtime.RuntimeServices.op_Addition("loadedLevel:", trackNum));
+		print("loadedLevel:" + trackNum);
 		car = (Car)GameObject.FindGameObjectWithTag("Player").GetComponent(typeof(Car));
 		// These main-camera children are found by name; a missing one throws here.
 		screen_finish = Camera.main.transform.FindChild("screen_finish").gameObject;
@@ -150,7 +149,7 @@ public class Game : MonoBehaviour
 	public virtual void Start()
 	{
 		paths = new Paths(trackNum);
-		print(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Game.Start trackNum=", trackNum), " unlockLevel="), unlockLevel));
+		print("Game.Start trackNum=" + trackNum + " unlockLevel=" + unlockLevel);
 		// Markers, obstacles and finish placement run only on track 2 or later with a non-empty
 		// path.
 		if (generateMarkers && paths.points.length != 0 && trackNum >= 2)
@@ -161,9 +160,7 @@ public class Game : MonoBehaviour
 			// none.
 			for (i = 0; i < paths.points.length - 3; i += 3)
 			{
-				object markerPoint = paths.points[i];
-				if (!(markerPoint is Point)) markerPoint = RuntimeServices.Coerce(markerPoint, typeof(Point));
-				p = (Point)markerPoint;
+				p = (Point)paths.points[i];
 				GameObject marker = null;
 				marker = (GameObject)Instantiate(trkMarker, p.position, p.rotation);
 				marker.transform.position = marker.transform.position + marker.transform.right * 40;
@@ -174,9 +171,7 @@ public class Game : MonoBehaviour
 			{
 				for (i = 0; i < paths.points.length - 20; i += 20)
 				{
-					object obstaclePoint = paths.points[i];
-					if (!(obstaclePoint is Point)) obstaclePoint = RuntimeServices.Coerce(obstaclePoint, typeof(Point));
-					p = (Point)obstaclePoint;
+					p = (Point)paths.points[i];
 					GameObject blk = (GameObject)Instantiate(trkObstacle, p.position, Quaternion.identity);
 					blk.transform.position = blk.transform.position + blk.transform.right * (Random.value * 2 - 2);
 					Vector3 blkPos = blk.transform.position;
@@ -194,9 +189,7 @@ public class Game : MonoBehaviour
 			// sits 15 below it.
 			GameObject boxPan = GameObject.Find("FinishBox");
 			float ogy = boxPan.transform.position.y;
-			object lastPoint = paths.points[paths.points.length - 1];
-			if (!(lastPoint is Point)) lastPoint = RuntimeServices.Coerce(lastPoint, typeof(Point));
-			Point last = (Point)lastPoint;
+			Point last = (Point)paths.points[paths.points.length - 1];
 			boxPan.transform.position = last.position;
 			boxPan.transform.rotation = last.rotation;
 			Vector3 boxPos = boxPan.transform.position;
@@ -268,9 +261,8 @@ public class Game : MonoBehaviour
 		// Rank is 1 plus enemies ahead: more laps, or same lap and later path point, or same point
 		// and in front on the car's forward axis. Ties count as behind.
 		int r = 1;
-		foreach (object enemyObj in enemies)
+		foreach (Car enemy in enemies)
 		{
-			Car enemy = enemyObj as Car ?? (Car)Boo.Lang.Runtime.RuntimeServices.Coerce(enemyObj, typeof(Car));
 			if (enemy == null) print("WARNING!!:  enemy is NULL!");
 			else if (enemy.pCurLap > car.pCurLap) r++;
 			else if (enemy.pCurLap == car.pCurLap) if (enemy.pCurPathNum > car.pCurPathNum) r++;
@@ -296,7 +288,7 @@ public class Game : MonoBehaviour
 
 		default:
 			// Ranks from 4 up use th, so 4 gives 4th.
-			txt_rank.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(r, "th");
+			txt_rank.text = r + "th";
 			break;
 		}
 	}
@@ -338,7 +330,7 @@ public class Game : MonoBehaviour
 			break;
 
 		case "countdown":
-			cam.transform.position = GameObject.Find(Boo.Lang.Runtime.RuntimeServices.op_Addition("CamPan", cam.totalPans)).transform.position;
+			cam.transform.position = GameObject.Find("CamPan" + cam.totalPans).transform.position;
 			break;
 
 		case "battle":
@@ -378,8 +370,8 @@ public class Game : MonoBehaviour
 				PlayerPrefs.SetInt("trackNum", trackNum);
 				txt_staticInfo.text = "You Qualified for the next Race!";
 				print("---FINISHED---");
-				print(Boo.Lang.Runtime.RuntimeServices.op_Addition("unlockLevel=", unlockLevel));
-				print(Boo.Lang.Runtime.RuntimeServices.op_Addition("trackNum=", trackNum));
+				print("unlockLevel=" + unlockLevel);
+				print("trackNum=" + trackNum);
 			}
 			else
 			{
@@ -399,7 +391,7 @@ public class Game : MonoBehaviour
 			if (txt_finish_topSpeed != null)
 			{
 				txt_finish_topSpeed.gameObject.active = true;
-				txt_finish_topSpeed.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(car.topMph, " Mph");
+				txt_finish_topSpeed.text = car.topMph + " Mph";
 			}
 			break;
 		}
@@ -478,7 +470,7 @@ public class Game : MonoBehaviour
 	{
 		// Laps past totalLaps show nothing; the last lap shows Final Lap.
 		if (num > totalLaps) return;
-		if (num == totalLaps) inform("Final Lap!"); else inform(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition("Lap ", num), " of "), totalLaps));
+		if (num == totalLaps) inform("Final Lap!"); else inform("Lap " + num + " of " + totalLaps);
 	}
 
 	/// <summary>

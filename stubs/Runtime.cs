@@ -1,24 +1,8 @@
-// Stand-in for the UnityScript and Boo runtime that the scripts call; no registry serves it.
+// Stand-in for the UnityScript runtime that the scripts call; no registry serves it.
 // Only the members that the game's scripts use.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-
-namespace Boo.Lang.Runtime
-{
-	public static class RuntimeServices
-	{
-		public static string op_Addition(string a, object b) => a + b;
-
-		public static string op_Addition(object a, string b) => a + b;
-
-		public static string op_Addition(string a, string b) => a + b;
-
-		/// <summary>Hands the value on as the type, converting what is not one already.</summary>
-		public static object Coerce(object value, Type type) =>
-			value == null || type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type);
-	}
-}
 
 namespace UnityScript.Lang
 {
