@@ -161,13 +161,12 @@ public class Game : MonoBehaviour
 			for (i = 0; i < paths.points.length - 3; i += 3)
 			{
 				p = (Point)paths.points[i];
-				GameObject marker = null;
-				marker = (GameObject)Instantiate(trkMarker, p.position, p.rotation);
+				GameObject marker = (GameObject)Instantiate(trkMarker, p.position, p.rotation);
 				marker.transform.position = marker.transform.position + marker.transform.right * 40;
 				marker = (GameObject)Instantiate(trkMarker, p.position, p.rotation);
 				marker.transform.position = marker.transform.position - marker.transform.right * 40;
 			}
-			if ((bool)trkObstacle)
+			if (trkObstacle)
 			{
 				for (i = 0; i < paths.points.length - 20; i += 20)
 				{
@@ -300,7 +299,7 @@ public class Game : MonoBehaviour
 	public virtual void showChildren(GameObject obj, bool @bool)
 	{
 		if (obj == null) return;
-		if ((bool)obj.renderer) obj.renderer.enabled = @bool;
+		if (obj.renderer) obj.renderer.enabled = @bool;
 		for (int i = 0; i < obj.transform.GetChildCount(); i++)
 		{
 			Transform child = obj.transform.GetChild(i);
@@ -320,7 +319,7 @@ public class Game : MonoBehaviour
 		switch (mode)
 		{
 		case "pan":
-			if ((bool)cam.transform.Find("RalreRix")) cam.transform.Find("RalreRix").gameObject.active = false;
+			if (cam.transform.Find("RalreRix")) cam.transform.Find("RalreRix").gameObject.active = false;
 			src_ambient = (AudioSource)gameObject.AddComponent(typeof(AudioSource));
 			src_ambient.audio.clip = snd_ambient;
 			src_ambient.audio.Play();
@@ -343,7 +342,7 @@ public class Game : MonoBehaviour
 
 		case "finish":
 		{
-			if ((bool)cam.transform.Find("RalreRix")) cam.transform.Find("RalreRix").gameObject.active = true;
+			if (cam.transform.Find("RalreRix")) cam.transform.Find("RalreRix").gameObject.active = true;
 			showChildren(speedometer, false);
 			showChildren(screen_finish, true);
 			showChildren(txt_staticInfo.gameObject, true);
@@ -419,7 +418,6 @@ public class Game : MonoBehaviour
 		}
 		if (Input.GetKeyDown(KeyCode.P))
 		{
-			TextMesh t = (TextMesh)Camera.main.transform.FindChild("txt_paused").GetComponent(typeof(TextMesh));
 			// Pausing works only in race or battle; otherwise P always unpauses.
 			if (!paused && (mode == "race" || mode == "battle")) setPause(true);
 			else setPause(false);

@@ -26,7 +26,7 @@ public class Grinder : MonoBehaviour
 	public virtual void OnCollisionEnter(Collision col)
 	{
 		Car car = (Car)col.gameObject.GetComponent(typeof(Car));
-		if ((bool)car) car.grind(this);
+		if (car) car.grind(this);
 	}
 
 	public virtual void Main()

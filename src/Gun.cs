@@ -167,8 +167,7 @@ public class Gun : MonoBehaviour
 			if (car.rb == null)
 				print ("WARNING: Gun parent is destroyed:" + car);
 			else {
-				Rigidbody _rbFire = null;
-				_rbFire = (Rigidbody)Instantiate (_rbRocket, transform.position
+				Rigidbody _rbFire = (Rigidbody)Instantiate (_rbRocket, transform.position
 				                                  + ray.direction * car.rb.velocity.magnitude*0.1f
 				                                  + new Vector3 (0, 0.5f, 0),
 				                                  rotationInterp );

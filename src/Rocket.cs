@@ -187,8 +187,8 @@ public class Rocket : MonoBehaviour
 		else if (g.car!=null)
 			enemies = new Car[1] {g.car};
 
-		foreach (object _enemy in enemies) {
-			float dist = Vector3.Distance(rigidbody.position,((Car)_enemy).rigidbody.position);
+		foreach (Car _enemy in enemies) {
+			float dist = Vector3.Distance(rigidbody.position,_enemy.rigidbody.position);
 
 			if (dist < explodeDistThresh) 
 
@@ -198,10 +198,10 @@ public class Rocket : MonoBehaviour
 				float dmg = -5 - (explodeDistThresh -dist)*dmgCoef;
 
 				// damage scaling
-				if (((Car)_enemy).isPlayer)
-					((Car)_enemy).addHealth((int)(dmg*0.2f));
+				if (_enemy.isPlayer)
+					_enemy.addHealth((int)(dmg*0.2f));
 				else
-					((Car)_enemy).addHealth((int)dmg);
+					_enemy.addHealth((int)dmg);
 
 				// knockback scaling
 				if ( dist < explodeDistThresh/2) 
@@ -209,29 +209,29 @@ public class Rocket : MonoBehaviour
 
 
 
-				Vector3 imp = ((Car)_enemy).rigidbody.position - rigidbody.position + rb.velocity/dist
+				Vector3 imp = _enemy.rigidbody.position - rigidbody.position + rb.velocity/dist
 							  + 
 							  new Vector3(0,forceMagUp/dist,0); //upwards knock
 	
-				((Car)_enemy).rb.AddForce(imp/dist * forceMag);
+				_enemy.rb.AddForce(imp/dist * forceMag);
 
 
 				// Cars lose more speed than other vehicles, and AI more than the player.
-				if (((Car)_enemy).type == "car") 
+				if (_enemy.type == "car") 
 				{
-					if (((Car)_enemy).isPlayer) ((Car)_enemy).rb.velocity
-															= ((Car)_enemy).rb.velocity*0.7f;
+					if (_enemy.isPlayer) _enemy.rb.velocity
+															= _enemy.rb.velocity*0.7f;
 						else
-							((Car)_enemy).rb.velocity
-															= ((Car)_enemy).rb.velocity*0.4f;
+							_enemy.rb.velocity
+															= _enemy.rb.velocity*0.4f;
 
 				} 
 				else 
 				{
-					if (((Car)_enemy).isPlayer) ((Car)_enemy).rb.velocity
-						= ((Car)_enemy).rb.velocity*0.8f;
-					else ((Car)_enemy).rb.velocity
-						= ((Car)_enemy).rb.velocity*0.5f;
+					if (_enemy.isPlayer) _enemy.rb.velocity
+						= _enemy.rb.velocity*0.8f;
+					else _enemy.rb.velocity
+						= _enemy.rb.velocity*0.5f;
 
 				}
 			}
@@ -250,8 +250,8 @@ public class Rocket : MonoBehaviour
 
 		// Light dims 2% per tick until the object is destroyed after 2 s.
 		while (!alive) {
-			((Light)GetComponent(typeof(Light))).light.intensity
-				= ((Light)GetComponent(typeof(Light))).light.intensity*0.98f;
+			light.intensity
+				= light.intensity*0.98f;
 			yield return new WaitForSeconds(0.01f);
 		}
 
