@@ -24,12 +24,9 @@ public partial class Paths
         // branches below test only those values.
         if (g.title == "waterwars")
             trackNum += 10;
-        // The branches compare the shifted value. Checking trackNum before the line above would
-        // miss every course of the "waterwars" title.
-        int track = trackNum;
         // Course 11. The first waypoint sits near the start, and the last one lies just past that
         // start area. The list ends beside its beginning, in the manner of a closed circuit.
-        if (track == 11)
+        if (trackNum == 11)
         {
             // Each Quaternion is stored with the components given here, rounded to one decimal.
             // The Vector3 y values stay close to 0 on most of this course.
@@ -1184,7 +1181,7 @@ public partial class Paths
                 new Point(
                     new Vector3(1047f, -0.1f, -203.9f),
                     new Quaternion(0, 0.8f, 0, -0.6f)));
-        } else if (12 == track)
+        } else if (12 == trackNum)
         {
             // Course 12 runs from a start near x 1260 to an end near x 0, far from where it began.
             // The last waypoint is a separate end point, not a return to the start.
@@ -2544,7 +2541,7 @@ public partial class Paths
                 new Point(
                     new Vector3(-0.7f, -0.1f, -69.3f),
                     new Quaternion(0, -0.7f, 0, -0.7f)));
-        } else if (13 == track)
+        } else if (13 == trackNum)
         {
             points.Push(
                 new Point(
@@ -3778,7 +3775,7 @@ public partial class Paths
                 new Point(
                     new Vector3(1222.9f, 0, -69.1f),
                     new Quaternion(0, 0, 0, -1f)));
-        } else if (14 == track)
+        } else if (14 == trackNum)
         {
             points.Push(
                 new Point(
