@@ -66,7 +66,7 @@ public class Car : MonoBehaviour
 		rb = rigidbody;
 		isPlayer = gameObject.tag == "Player";
 		for (int i = 0; i < tf.childCount; i++)
-			if ((bool)tf.GetChild(i).GetComponent(typeof(Gun))) gun = (Gun)tf.GetChild(i).GetComponent(typeof(Gun));
+			if (tf.GetChild(i).GetComponent(typeof(Gun))) gun = (Gun)tf.GetChild(i).GetComponent(typeof(Gun));
 	}
 
 	public virtual void Start()

@@ -296,18 +296,18 @@ public class Game : MonoBehaviour
 	/// Only two levels deep; the root may lack a renderer, but every child and grandchild needs
 	/// one.
 	/// </summary>
-	public virtual void showChildren(GameObject obj, bool @bool)
+	public virtual void showChildren(GameObject obj, bool show)
 	{
 		if (obj == null) return;
-		if (obj.renderer) obj.renderer.enabled = @bool;
+		if (obj.renderer) obj.renderer.enabled = show;
 		for (int i = 0; i < obj.transform.GetChildCount(); i++)
 		{
 			Transform child = obj.transform.GetChild(i);
-			child.renderer.enabled = @bool;
+			child.renderer.enabled = show;
 			for (int n = 0; n < child.transform.GetChildCount(); n++)
 			{
 				Transform grandKid = child.transform.GetChild(n);
-				grandKid.renderer.enabled = @bool;
+				grandKid.renderer.enabled = show;
 			}
 		}
 	}
@@ -397,11 +397,11 @@ public class Game : MonoBehaviour
 		}
 	}
 
-	public virtual void setPause(bool @bool)
+	public virtual void setPause(bool pause)
 	{
-		paused = @bool;
+		paused = pause;
 		TextMesh pTxt = (TextMesh)Camera.main.transform.FindChild("txt_paused").GetComponent(typeof(TextMesh));
-		pTxt.gameObject.active = @bool;
+		pTxt.gameObject.active = pause;
 		// Pause slows time to 1e-05 instead of stopping it, so time-scaled waits and physics still
 		// creep.
 		if (paused) Time.timeScale = 1e-05f;
