@@ -186,15 +186,15 @@ public class Game : MonoBehaviour
 			}
 			// The finish box moves to the last path point but keeps its own height; the banner
 			// sits 15 below it.
-			GameObject boxPan = GameObject.Find("FinishBox");
-			float ogy = boxPan.transform.position.y;
+			GameObject box = GameObject.Find("FinishBox");
+			float boxY = box.transform.position.y;
 			Point last = (Point)paths.points[paths.points.length - 1];
-			boxPan.transform.position = last.position;
-			boxPan.transform.rotation = last.rotation;
-			Vector3 boxPos = boxPan.transform.position;
-			boxPos.y = ogy;
-			boxPan.transform.position = boxPos;
-			GameObject ban = (GameObject)Instantiate(banner, boxPan.transform.position, boxPan.transform.rotation);
+			box.transform.position = last.position;
+			box.transform.rotation = last.rotation;
+			Vector3 boxPos = box.transform.position;
+			boxPos.y = boxY;
+			box.transform.position = boxPos;
+			GameObject ban = (GameObject)Instantiate(banner, box.transform.position, box.transform.rotation);
 			Vector3 banPos = ban.transform.position;
 			banPos.y = ban.transform.position.y - 15;
 			ban.transform.position = banPos;
